@@ -1,7 +1,4 @@
-[System.ComponentModel.DesignerCategory("code")]
-[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.Web.Services.WebServiceBindingAttribute(Name="WSTelretoSoap", Namespace="https://telreto.it/")]
+namespace BrisaNia {
 public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientProtocol {
     
     [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/GraduatoriaATC", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -555,4 +552,5 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
                     prov,
                     distretto}, callback, asyncState);
     }
+}
 }

@@ -9,10 +9,6 @@ namespace BrisaNia {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WSTelretoSoap", Namespace="https://drugdata.example/")]
     public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public void CalendarioErogazioniO2Async(string prov, string idfarma, string idmedico, string data, string codfisc, object userState) {
@@ -34,7 +30,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://drugdata.example/LoadActivePTDDR", RequestNamespace="https://drugdata.example/", ResponseNamespace="https://drugdata.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadActivePTDDR", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ErogaPT[] LoadActivePTDDR(string provincia, string PT, string distribuzione) {
             object[] results = this.Invoke("LoadActivePTDDR", new object[] {
                         provincia,
@@ -76,7 +72,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://drugdata.example/LoadPTProdotti", RequestNamespace="https://drugdata.example/", ResponseNamespace="https://drugdata.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadPTProdotti", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PT_Prodotti[] LoadPTProdotti(string prov, string idpt, string tipo) {
             object[] results = this.Invoke("LoadPTProdotti", new object[] {
                         prov,
@@ -118,7 +114,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://drugdata.example/ErogaPTProdotti", RequestNamespace="https://drugdata.example/", ResponseNamespace="https://drugdata.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/ErogaPTProdotti", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string ErogaPTProdotti(string prov, string idfarma, string UserUniqueId, string idpt, string previsti, string note, string data) {
             object[] results = this.Invoke("ErogaPTProdotti", new object[] {
                         prov,
@@ -172,7 +168,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://drugdata.example/ListaErogazioni", RequestNamespace="https://drugdata.example/", ResponseNamespace="https://drugdata.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/ListaErogazioni", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DDRErogazione[] ListaErogazioni(string prov, string idpt, string idfarma, string anno, string mese) {
             object[] results = this.Invoke("ListaErogazioni", new object[] {
                         prov,
@@ -220,7 +216,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://drugdata.example/ErogaParaFarmaco", RequestNamespace="https://drugdata.example/", ResponseNamespace="https://drugdata.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/ErogaParaFarmaco", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ParaFarmaci[] ErogaParaFarmaco(string codice) {
             object[] results = this.Invoke("ErogaParaFarmaco", new object[] {
                         codice});
@@ -256,7 +252,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://drugdata.example/ErogaParaFarmacoByDate", RequestNamespace="https://drugdata.example/", ResponseNamespace="https://drugdata.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/ErogaParaFarmacoByDate", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ParaFarmaciErogati ErogaParaFarmacoByDate(string codice, string data) {
             object[] results = this.Invoke("ErogaParaFarmacoByDate", new object[] {
                         codice,
@@ -295,7 +291,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://drugdata.example/FindParaFarmaco", RequestNamespace="https://drugdata.example/", ResponseNamespace="https://drugdata.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindParaFarmaco", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ParaFarmaci[] FindParaFarmaco(string codice) {
             object[] results = this.Invoke("FindParaFarmaco", new object[] {
                         codice});
@@ -331,7 +327,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://drugdata.example/ErogaParaFarmacoASP", RequestNamespace="https://drugdata.example/", ResponseNamespace="https://drugdata.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/ErogaParaFarmacoASP", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ParaFarmaci[] ErogaParaFarmacoASP(string prov, string codice) {
             object[] results = this.Invoke("ErogaParaFarmacoASP", new object[] {
                         prov,
@@ -370,7 +366,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://drugdata.example/GetMedicoById", RequestNamespace="https://drugdata.example/", ResponseNamespace="https://drugdata.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/GetMedicoById", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Medico[] GetMedicoById(string prov, string idmedico) {
             object[] results = this.Invoke("GetMedicoById", new object[] {
                         prov,
@@ -409,7 +405,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://drugdata.example/GetMedicoByCodice", RequestNamespace="https://drugdata.example/", ResponseNamespace="https://drugdata.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/GetMedicoByCodice", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Medico[] GetMedicoByCodice(string prov, string codice) {
             object[] results = this.Invoke("GetMedicoByCodice", new object[] {
                         prov,
@@ -448,7 +444,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://drugdata.example/GetMedicoByCodFisc", RequestNamespace="https://drugdata.example/", ResponseNamespace="https://drugdata.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/GetMedicoByCodFisc", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Medico[] GetMedicoByCodFisc(string prov, string codfisc) {
             object[] results = this.Invoke("GetMedicoByCodFisc", new object[] {
                         prov,
@@ -487,7 +483,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://drugdata.example/ListaMedici", RequestNamespace="https://drugdata.example/", ResponseNamespace="https://drugdata.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/ListaMedici", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Medico[] ListaMedici(string prov, string distretto, string tipo) {
             object[] results = this.Invoke("ListaMedici", new object[] {
                         prov,
@@ -529,7 +525,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://drugdata.example/GraduatoriaMedici", RequestNamespace="https://drugdata.example/", ResponseNamespace="https://drugdata.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/GraduatoriaMedici", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public GradMedici[] GraduatoriaMedici(string prov, string flusso, string inizio, string fine, string atc, string ordine) {
             object[] results = this.Invoke("GraduatoriaMedici", new object[] {
                         prov,

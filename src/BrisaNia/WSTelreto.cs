@@ -4,6 +4,7 @@ namespace BrisaNia {
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     using System.ComponentModel;
+    using BrisaNia.Web_References.Servizi_AIR;
     
     
     public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientProtocol {

@@ -15,6 +15,16 @@ namespace BrisaNia {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="WSTelretoSoap", Namespace="https://telreto.it/")]
     public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        /// <remarks/>
+        // Read before the base constructor runs: under Mono it switches the configuration system.
+        private static string urlSetting = System.Configuration.ConfigurationManager.AppSettings["WSTelreto"];
+        
+        /// <remarks/>
+        public WSTelreto() {
+            this.Url = urlSetting;
+        }
+        
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/InsertNewStandardPT", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public StandardPT InsertNewStandardPT(string prov, string UserUniqueID, StandardPT pt) {

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace WSTelreto {
+namespace BrisaNia {
     using System;
     using System.Web.Services;
     using System.Diagnostics;
@@ -8,11 +8,6 @@ namespace WSTelreto {
     using System.Xml.Serialization;
     
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WSTelretoSoap", Namespace="https://service.example/")]
     public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         public Farmacie[] EndLoadFarmacie(System.IAsyncResult asyncResult) {
@@ -36,9 +31,9 @@ namespace WSTelreto {
         }
         
         private void OnLoadFarmacieOperationCompleted(object arg) {
-            if ((this.ca != null)) {
+            if ((this.LoadFarmacieCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ca(this, new LoadFarmacieCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LoadFarmacieCompleted(this, new LoadFarmacieCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -80,9 +75,9 @@ namespace WSTelreto {
         }
         
         private void On_LoadFarmaciaOperationCompleted(object arg) {
-            if ((this.cb != null)) {
+            if ((this._LoadFarmaciaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cb(this, new _LoadFarmaciaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._LoadFarmaciaCompleted(this, new _LoadFarmaciaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -121,9 +116,9 @@ namespace WSTelreto {
         }
         
         private void OnLoadProvidersOperationCompleted(object arg) {
-            if ((this.cc != null)) {
+            if ((this.LoadProvidersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cc(this, new LoadProvidersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LoadProvidersCompleted(this, new LoadProvidersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -165,9 +160,9 @@ namespace WSTelreto {
         }
         
         private void OnLoadStruttureOperationCompleted(object arg) {
-            if ((this.cd != null)) {
+            if ((this.LoadStruttureCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cd(this, new LoadStruttureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LoadStruttureCompleted(this, new LoadStruttureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -209,9 +204,9 @@ namespace WSTelreto {
         }
         
         private void OnLoadDiagnosiOperationCompleted(object arg) {
-            if ((this.ce != null)) {
+            if ((this.LoadDiagnosiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ce(this, new LoadDiagnosiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LoadDiagnosiCompleted(this, new LoadDiagnosiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -253,9 +248,9 @@ namespace WSTelreto {
         }
         
         private void OnLoadHeaderPTOperationCompleted(object arg) {
-            if ((this.cg != null)) {
+            if ((this.LoadHeaderPTCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cg(this, new LoadHeaderPTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LoadHeaderPTCompleted(this, new LoadHeaderPTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -1461,301 +1456,7 @@ namespace WSTelreto {
             }
         }
     }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://service.example/")]
-    public class PTCATEGORIE {
-        
-        private string idField;
-        
-        private string iDPatologiaField;
-        
-        private string categoriaField;
-        
-        private string atcField;
-        
-        private string notaField;
-        
-        private string parafarmacoField;
-        
-        private string ossigenoField;
 
-        private string distribuzioneField;
-        
-        /// <remarks/>
-        public string ID {
-            get {
-                return this.idField;
-            }
-            set {
-                this.idField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string IDPatologia {
-            get {
-                return this.iDPatologiaField;
-            }
-            set {
-                this.iDPatologiaField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string Categoria {
-            get {
-                return this.categoriaField;
-            }
-            set {
-                this.categoriaField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string Atc {
-            get {
-                return this.atcField;
-            }
-            set {
-                this.atcField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string Nota {
-            get {
-                return this.notaField;
-            }
-            set {
-                this.notaField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string Parafarmaco {
-            get {
-                return this.parafarmacoField;
-            }
-            set {
-                this.parafarmacoField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string Ossigeno {
-            get {
-                return this.ossigenoField;
-            }
-            set {
-                this.ossigenoField = value;
-            }
-        }
-
-        /// <remarks/>
-        public string Distribuzione
-        {
-            get
-            {
-                return this.distribuzioneField;
-            }
-            set
-            {
-                this.distribuzioneField = value;
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://service.example/")]
-    public class Patologie {
-        
-        private string idField;
-        
-        private string brancaField;
-        
-        private string descBrancaField;
-        
-        private string patologiaField;
-        
-        /// <remarks/>
-        public string ID {
-            get {
-                return this.idField;
-            }
-            set {
-                this.idField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string Branca {
-            get {
-                return this.brancaField;
-            }
-            set {
-                this.brancaField = value;
-            }
-        }
-
-        /// <remarks/>
-        public string DescBranca {
-            get {
-                return this.descBrancaField;
-            }
-            set {
-                this.descBrancaField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string Patologia {
-            get {
-                return this.patologiaField;
-            }
-            set {
-                this.patologiaField = value;
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://service.example/")]
-    public class PazientiPerDiagnosi {
-        
-        private string idField;
-        
-        private string codfiscField;
-        
-        private string nomeField;
-        
-        private string dataField;
-        
-        private string iDPatologiaField;
-        
-        private string patologiaField;
-        
-        private string iDDiagnosiField;
-        
-        private string diagnosiField;
-        
-        private string medicoField;
-
-        private string iDOperatoreField;
-
-        /// <remarks/>
-        public string ID {
-            get {
-                return this.idField;
-            }
-            set {
-                this.idField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string Codfisc {
-            get {
-                return this.codfiscField;
-            }
-            set {
-                this.codfiscField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string Nome {
-            get {
-                return this.nomeField;
-            }
-            set {
-                this.nomeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string Data {
-            get {
-                return this.dataField;
-            }
-            set {
-                this.dataField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string IDPatologia {
-            get {
-                return this.iDPatologiaField;
-            }
-            set {
-                this.iDPatologiaField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string Patologia {
-            get {
-                return this.patologiaField;
-            }
-            set {
-                this.patologiaField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string IDDiagnosi {
-            get {
-                return this.iDDiagnosiField;
-            }
-            set {
-                this.iDDiagnosiField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string Diagnosi {
-            get {
-                return this.diagnosiField;
-            }
-            set {
-                this.diagnosiField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string Medico {
-            get {
-                return this.medicoField;
-            }
-            set {
-                this.medicoField = value;
-            }
-        }
-
-        /// <remarks/>
-        public string IDOperatore {
-            get {
-                return this.iDOperatoreField;
-            }
-            set {
-                this.iDOperatoreField = value;
-            }
-        }
-
-    }
 }
 
 #pragma warning restore 1591

@@ -1,4 +1,4 @@
-namespace BrisaNia.WSTelreto {
+namespace BrisaNia {
     using System.Web.Services;
     using System.ComponentModel;
     using System.Web.Services.Protocols;

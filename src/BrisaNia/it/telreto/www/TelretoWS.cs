@@ -1,4 +1,4 @@
-namespace BrisaNia.it.telreto.www {
+namespace BrisaNia {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;

@@ -7,11 +7,10 @@ using System.Runtime.InteropServices;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 
-using DevExpress.XtraReports;
-using DevExpress.XtraReports.UI;
-
 using PdfSharp.Drawing;
 using PdfSharp.Pdf;
+
+using BrisaNia.Web_References.Servizi_AIR;
 
 public class Images
 {
@@ -82,7 +81,9 @@ public class Images
             {
                 PdfPage page = document.AddPage();
                 XGraphics gfx = XGraphics.FromPdfPage(page);
-                XImage xImage = XImage.FromGdiPlusImage(myImage);
+                MemoryStream png = new MemoryStream();
+                myImage.Save(png, ImageFormat.Png);
+                XImage xImage = XImage.FromStream(png);
                 page.Width = XUnit.FromPoint(xImage.PixelWidth * 72 / xImage.HorizontalResolution);
                 page.Height = XUnit.FromPoint(xImage.PixelHeight * 72 / xImage.VerticalResolution);
                 gfx.DrawImage(xImage, 0, 0);

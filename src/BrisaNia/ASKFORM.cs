@@ -10,12 +10,6 @@ namespace BrisaNia
 {
     public partial class ASKFORM : DevExpress.XtraEditors.XtraForm
     {
-        private Medico m_medico;
-
-        Farmacie[] m_Farmacie;
-        Medico[] m_Medici;
-        Distretti[] m_Distretti;
-
         public ASKFORM(wsLogin user)
         {
             InitializeComponent();

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using PdfSharp.Drawing;
 using PdfSharp.Pdf;
 using System.Resources;
-using DevExpress.XtraReports.UI;
 
 namespace BrisaNia
 {

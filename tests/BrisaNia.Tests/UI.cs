@@ -80,6 +80,12 @@ namespace BrisaNia.Tests
             }, f => f.Modal && f.GetType().Name == "DialogForm");
         }
 
+        // The program's start, as from the command line
+        public static void Start(string user, string password)
+        {
+            typeof(ASKFORM).Assembly.EntryPoint.Invoke(null, new object[] { new[] { user, password } });
+        }
+
         public static ASKFORM Open(string user, string password)
         {
             wsLogin[] users = new WSTelreto().LoginUser(user, password);

@@ -34,25 +34,25 @@ namespace DevExpress.XtraEditors.Controls
         }
     }
 
-    /// <summary>Items of a ComboBoxEdit; the editor follows every change.</summary>
-    public class ComboBoxItemCollection : Collection<object>
+    /// <summary>Items of an editor; the editor follows every change.</summary>
+    public class ItemCollection<T> : Collection<T>
     {
         internal event EventHandler Changed;
 
-        public void AddRange(object[] items)
+        public void AddRange(T[] items)
         {
-            foreach (object item in items)
+            foreach (T item in items)
                 Items.Add(item);
             OnChanged();
         }
 
-        protected override void InsertItem(int index, object item)
+        protected override void InsertItem(int index, T item)
         {
             base.InsertItem(index, item);
             OnChanged();
         }
 
-        protected override void SetItem(int index, object item)
+        protected override void SetItem(int index, T item)
         {
             base.SetItem(index, item);
             OnChanged();
@@ -74,6 +74,11 @@ namespace DevExpress.XtraEditors.Controls
         {
             Changed?.Invoke(this, EventArgs.Empty);
         }
+    }
+
+    /// <summary>Items of a ComboBoxEdit.</summary>
+    public class ComboBoxItemCollection : ItemCollection<object>
+    {
     }
 
     /// <summary>One choice of a RadioGroup: the value it stands for and the text shown.</summary>
@@ -90,46 +95,9 @@ namespace DevExpress.XtraEditors.Controls
         public string Description { get; set; }
     }
 
-    /// <summary>Items of a RadioGroup; the editor follows every change.</summary>
-    public class RadioGroupItemCollection : Collection<RadioGroupItem>
+    /// <summary>Items of a RadioGroup.</summary>
+    public class RadioGroupItemCollection : ItemCollection<RadioGroupItem>
     {
-        internal event EventHandler Changed;
-
-        public void AddRange(RadioGroupItem[] items)
-        {
-            foreach (RadioGroupItem item in items)
-                Items.Add(item);
-            OnChanged();
-        }
-
-        protected override void InsertItem(int index, RadioGroupItem item)
-        {
-            base.InsertItem(index, item);
-            OnChanged();
-        }
-
-        protected override void SetItem(int index, RadioGroupItem item)
-        {
-            base.SetItem(index, item);
-            OnChanged();
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            base.RemoveItem(index);
-            OnChanged();
-        }
-
-        protected override void ClearItems()
-        {
-            base.ClearItems();
-            OnChanged();
-        }
-
-        private void OnChanged()
-        {
-            Changed?.Invoke(this, EventArgs.Empty);
-        }
     }
 
     /// <summary>A column of a LookUpEdit's drop-down: kept, not drawn.</summary>

@@ -128,7 +128,7 @@ namespace BrisaNia.Tests
             ASKFORM form = FindPatient("CCNGPP48C12F158E");
 
             GridView farmaci = UI.Get<GridView>(form, "gridView6");
-            Assert.Equal(new[] { "A02BC01", "A10BA02", "C09AA05", "C10AA05" }, Column(farmaci, "Atc"));
+            Assert.Equal(new[] { "A02BC01", "A10BA02", "C09AA05", "C10AA05" }, UI.Values(farmaci, "Atc"));
             Assert.Equal("Apparato gastrointestinale e metabolismo", farmaci.GetRowCellValue(0, "Gruppo"));
             Assert.Equal("Sistema cardiovascolare", farmaci.GetRowCellValue(3, "Gruppo"));
             Assert.Equal("CUCINOTTA GIUSEPPE", UI.Get<LabelControl>(form, "LB_PFNOME").Text);
@@ -265,16 +265,6 @@ namespace BrisaNia.Tests
             UI.Click(form, "BT_FIND");
             UI.DoubleClick(form, "GV_ELENCO", "Elenco", 0);
             return form;
-        }
-
-        private static string[] Column(GridView view, string field)
-        {
-            string[] values = new string[view.RowCount];
-            for (int i = 0; i < values.Length; i++)
-            {
-                values[i] = (string)view.GetRowCellValue(i, field);
-            }
-            return values;
         }
 
         private static string[] Export(ASKFORM form, string button)

@@ -141,7 +141,7 @@ namespace BrisaNia.Tests
             ASKFORM form = Do(Open(), "RG_ATCRANK=0", "BT_ATCRANKOK", "GV_ATCFARMACI/ATCFarmaci"); // first: C10AA05
 
             Assert.Equal(1, UI.Get<RadioGroup>(form, "RG_ATCRANK").SelectedIndex);
-            Assert.Equal(new[] { "039876012", "034567011" }, Values(UI.Get<GridView>(form, "ATCFarmaci"), "AIC"));
+            Assert.Equal(new[] { "039876012", "034567011" }, UI.Values(UI.Get<GridView>(form, "ATCFarmaci"), "AIC"));
             AssertRows("Prodotti", "2,3,11", Grid(() => UI.DoubleClick(form, "GV_ATCFARMACI", "ATCFarmaci", 0)));
         }
 
@@ -262,17 +262,12 @@ namespace BrisaNia.Tests
             AssertRows("Ricette", ids, Grid(() => Do(Open(), steps.Concat(new[] { "BT_RICETTE" }).ToArray())));
         }
 
-        private static string[] Values(GridView view, string field)
-        {
-            return Enumerable.Range(0, view.RowCount).Select(i => Convert.ToString(view.GetRowCellValue(i, field))).ToArray();
-        }
-
         // The result window that trigger opens: its title, its "Trovate" label and the field of each row
         private static Tuple<string, string, string[]> Grid(Action trigger, string field = "IDdricetta")
         {
             Tuple<string, string, string[]> shown = null;
             Assert.Empty(Errors(() => UI.WhenShown<GridRisultati>(trigger, g => shown = Tuple.Create(g.Text,
-                UI.Get<LabelControl>(g, "LB_TROVATE").Text, Values(UI.Get<GridView>(g, "GV_RISULTATI"), field)))));
+                UI.Get<LabelControl>(g, "LB_TROVATE").Text, UI.Values(UI.Get<GridView>(g, "GV_RISULTATI"), field)))));
             return shown;
         }
 

@@ -80,6 +80,12 @@ namespace BrisaNia.Tests
             }, f => f.Modal && f.GetType().Name == "DialogForm");
         }
 
+        // The values of a field in the rows a grid view shows
+        public static string[] Values(DevExpress.XtraGrid.Views.Grid.GridView view, string field)
+        {
+            return Enumerable.Range(0, view.RowCount).Select(i => Convert.ToString(view.GetRowCellValue(i, field))).ToArray();
+        }
+
         // The program's start, as from the command line
         public static void Start(string user, string password)
         {

@@ -25,7 +25,7 @@ namespace BrisaNia
                 new string[] { "Lordo", "Lordo" },
                 new string[] { "Netto", "Netto" } })
         {
-            Carica(() => m_prodotti = ASKFORM.wsf.QueryProdotti(ASKFORM.m_user.Prov, ASKFORM.m_flusso, param), ASKFORM.m_localImagePath);
+            Carica(() => m_prodotti = ASKFORM.wsf.QueryProdotti(ASKFORM.m_user.Prov, ASKFORM.m_flusso, param));
         }
 
         protected override void EstraiImmagini(string fileName)

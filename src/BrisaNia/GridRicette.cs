@@ -27,7 +27,7 @@ namespace BrisaNia
                 new string[] { "Netto", "Netto" } })
         {
             m_imagePath = imagePath;
-            Carica(() => m_ricette = ASKFORM.wsf.QueryRicette(ASKFORM.m_user.Prov, ASKFORM.m_flusso, param), imagePath);
+            Carica(() => m_ricette = ASKFORM.wsf.QueryRicette(ASKFORM.m_user.Prov, ASKFORM.m_flusso, param));
         }
 
         protected override void EstraiImmagini(string fileName)

@@ -7,13 +7,12 @@ namespace BrisaNia
 {
     /// <summary>
     /// Finestra dei risultati di una ricerca (GridRicette, GridProdotti):
-    /// la griglia, il numero di righe trovate e l'estrazione delle immagini in PDF.
+    /// la griglia e l'estrazione delle immagini in PDF.
     /// </summary>
     public abstract class GridRisultati : DevExpress.XtraEditors.XtraForm
     {
         protected DevExpress.XtraGrid.GridControl GC_RISULTATI;
         protected DevExpress.XtraGrid.Views.Grid.GridView GV_RISULTATI;
-        protected DevExpress.XtraEditors.LabelControl LB_TROVATE;
         protected DevExpress.XtraEditors.SimpleButton BT_IMMAGINI;
         protected DevExpress.XtraEditors.SimpleButton BT_CHIUDI;
         protected DevExpress.XtraEditors.ProgressBarControl PB_IMMAGINI;
@@ -23,23 +22,21 @@ namespace BrisaNia
             InitializeComponent(titolo, colonne);
         }
 
-        // Carica le righe trovate; l'estrazione delle immagini richiede il percorso e almeno una riga
+        // Carica le righe trovate
         //****************************
-        protected void Carica(Func<object[]> query, string imagePath)
+        protected void Carica(Func<object[]> query)
         {
             object[] righe = null;
             try
             {
                 righe = query();
                 GC_RISULTATI.DataSource = righe;
-                LB_TROVATE.Text = "Trovate: " + righe.Length;
             }
             catch (Exception ex)
             {
                 Errore error = new Errore(ex.Message);
                 error.ShowDialog();
             }
-            BT_IMMAGINI.Enabled = imagePath != null && imagePath != "" && righe != null && righe.Length > 0;
             PB_IMMAGINI.Properties.Maximum = righe == null ? 0 : righe.Length;
             PB_IMMAGINI.Properties.Step = 1;
         }
@@ -59,7 +56,6 @@ namespace BrisaNia
             }
             this.GC_RISULTATI = new DevExpress.XtraGrid.GridControl();
             this.GV_RISULTATI = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.LB_TROVATE = new DevExpress.XtraEditors.LabelControl();
             this.BT_IMMAGINI = new DevExpress.XtraEditors.SimpleButton();
             this.BT_CHIUDI = new DevExpress.XtraEditors.SimpleButton();
             this.PB_IMMAGINI = new DevExpress.XtraEditors.ProgressBarControl();
@@ -83,13 +79,6 @@ namespace BrisaNia
             this.GV_RISULTATI.OptionsBehavior.Editable = false;
             this.GV_RISULTATI.OptionsBehavior.ReadOnly = true;
             this.GV_RISULTATI.OptionsView.ShowGroupPanel = false;
-            // 
-            // LB_TROVATE
-            // 
-            this.LB_TROVATE.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            this.LB_TROVATE.Location = new System.Drawing.Point(12, 508);
-            this.LB_TROVATE.Name = "LB_TROVATE";
-            this.LB_TROVATE.TabIndex = 1;
             // 
             // PB_IMMAGINI
             // 
@@ -126,7 +115,6 @@ namespace BrisaNia
             this.CancelButton = this.BT_CHIUDI;
             this.ClientSize = new System.Drawing.Size(984, 540);
             this.Controls.Add(this.GC_RISULTATI);
-            this.Controls.Add(this.LB_TROVATE);
             this.Controls.Add(this.PB_IMMAGINI);
             this.Controls.Add(this.BT_IMMAGINI);
             this.Controls.Add(this.BT_CHIUDI);

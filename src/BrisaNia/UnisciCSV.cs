@@ -123,11 +123,6 @@ namespace BrisaNia
         //****************************
         private void BT_UNISCI_Click(object sender, EventArgs e)
         {
-            if (LB_FILES.Items.Count == 0)
-            {
-                LB_RES.Text = "Nessun file selezionato";
-                return;
-            }
             if (SaveFile.ShowDialog() == DialogResult.OK)
             {
                 try

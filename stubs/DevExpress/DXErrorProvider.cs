@@ -42,7 +42,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     {
         private readonly List<Control> controls = new List<Control>();
         private readonly Dictionary<Control, ValidationRuleBase> rules = new Dictionary<Control, ValidationRuleBase>();
-        private readonly Dictionary<Control, string> errors = new Dictionary<Control, string>();
         private readonly ErrorProvider errorProvider = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
 
         public DXValidationProvider()
@@ -58,13 +57,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
 
         public void SetValidationRule(Control control, ValidationRuleBase rule)
         {
-            if (rule == null)
-            {
-                controls.Remove(control);
-                rules.Remove(control);
-                SetError(control, "");
-                return;
-            }
             if (!rules.ContainsKey(control))
                 controls.Add(control);
             rules[control] = rule;
@@ -90,13 +82,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             return valid;
         }
 
-        /// <summary>The error text the last Validate() put on the control, "" when none.</summary>
-        public string GetErrorText(Control control)
-        {
-            string text;
-            return errors.TryGetValue(control, out text) ? text : "";
-        }
-
         public void BeginInit()
         {
         }
@@ -114,10 +99,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
 
         private void SetError(Control control, string text)
         {
-            if (text.Length == 0)
-                errors.Remove(control);
-            else
-                errors[control] = text;
             // The icon goes beside the control, in its parent.
             if (control.Parent != null)
                 errorProvider.SetError(control, text);

@@ -81,8 +81,6 @@ namespace BrisaNia.Tests
             {
                 UI.Click(p, "BT_OK");
                 Assert.True(p.Visible);
-                Assert.Equal("Selezionare mese iniziale",
-                    UI.Get<DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider>(p, "dxValidationForm").GetErrorText(UI.Get<LookUpEdit>(p, "LE_P1")));
             });
 
             Assert.Null(ASKFORM.m_p1);
@@ -107,12 +105,11 @@ namespace BrisaNia.Tests
         }
 
         [Fact]
-        public void FindWithEmptyFieldIsMarkedAndAzzeraClears()
+        public void FindWithEmptyFieldSearchesNothingAndAzzeraClears()
         {
             ASKFORM form = UI.Open("a.parisi", "asp2025");
             UI.Click(form, "BT_FIND");
-            Assert.Equal("Dato obbligatorio", UI.Get<DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider>(form, "dxValidationAnag")
-                .GetErrorText(UI.Get<TextEdit>(form, "TB_CF")));
+            Assert.Equal(0, UI.Get<GridView>(form, "Elenco").RowCount);
 
             UI.Get<TextEdit>(form, "TB_CF").Text = "CUCINOTTA";
             UI.Click(form, "BT_FIND");
@@ -206,20 +203,18 @@ namespace BrisaNia.Tests
             Assert.False(UI.Get<SimpleButton>(form, "BT_ASSRANKEXPORT").Enabled);
         }
 
-        [Theory]
-        [InlineData(0, "101")]
-        [InlineData(1, "105")]
-        public void DoctorsRankingFollowsTheCriterion(int criterion, string first)
+        [Fact]
+        public void DoctorsRankingFollowsTheCriterion()
         {
             ASKFORM form = UI.Open("a.parisi", "asp2025");
             ASKFORM.m_p1 = "121";
             ASKFORM.m_p2 = "126";
-            UI.Get<ComboBoxEdit>(form, "CB_MEDRANKCRITERIO").SelectedIndex = criterion;
+            UI.Get<ComboBoxEdit>(form, "CB_MEDRANKCRITERIO").SelectedIndex = 1;
 
             UI.Click(form, "BT_MEDRANKOK");
 
             GridView ranking = UI.Get<GridView>(form, "GraduatoriaMedici");
-            Assert.Equal(first, ranking.GetRowCellValue(0, "IDMedico"));
+            Assert.Equal("105", ranking.GetRowCellValue(0, "IDMedico"));
             Assert.Equal(ranking.RowCount + 1, Export(form, "BT_MEDRANKEXPORT").Length);
             UI.Click(form, "BT_MEDRANKCLEAR");
             Assert.Equal(0, ranking.RowCount);

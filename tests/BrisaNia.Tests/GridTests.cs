@@ -203,17 +203,6 @@ namespace BrisaNia.Tests
             Assert.Equal(new[] { "Rank;Nome", "1;BONANNO", "2;RUSSO", "1;CALABRO" }, File.ReadAllLines(target));
         }
 
-        [Fact]
-        public void MergeWithoutFilesSaysSoAndAsksForNoTarget()
-        {
-            bool asked = true;
-
-            string result = Merge(u => asked = FileDialogShown(() => UI.Click(u, "BT_UNISCI")));
-
-            Assert.Equal("Nessun file selezionato", result);
-            Assert.False(asked);
-        }
-
         // Helpers
 
         private static ASKFORM Open()
@@ -262,20 +251,19 @@ namespace BrisaNia.Tests
             AssertRows("Ricette", ids, Grid(() => Do(Open(), steps.Concat(new[] { "BT_RICETTE" }).ToArray())));
         }
 
-        // The result window that trigger opens: its title, its "Trovate" label and the field of each row
-        private static Tuple<string, string, string[]> Grid(Action trigger, string field = "IDdricetta")
+        // The result window that trigger opens: its title and the field of each row
+        private static Tuple<string, string[]> Grid(Action trigger, string field = "IDdricetta")
         {
-            Tuple<string, string, string[]> shown = null;
+            Tuple<string, string[]> shown = null;
             Assert.Empty(Errors(() => UI.WhenShown<GridRisultati>(trigger, g => shown = Tuple.Create(g.Text,
-                UI.Get<LabelControl>(g, "LB_TROVATE").Text, UI.Values(UI.Get<GridView>(g, "GV_RISULTATI"), field)))));
+                UI.Values(UI.Get<GridView>(g, "GV_RISULTATI"), field)))));
             return shown;
         }
 
-        private static void AssertRows(string title, string rows, Tuple<string, string, string[]> grid)
+        private static void AssertRows(string title, string rows, Tuple<string, string[]> grid)
         {
             Assert.Equal(title, grid.Item1);
-            Assert.Equal(rows, string.Join(",", grid.Item3));
-            Assert.Equal("Trovate: " + grid.Item3.Length, grid.Item2);
+            Assert.Equal(rows, string.Join(",", grid.Item2));
         }
 
         // Clicks BT_IMMAGINI of the result window that trigger opens; the page widths of the PDF it writes, in pixels
@@ -285,11 +273,7 @@ namespace BrisaNia.Tests
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", dir); // Application.UserAppDataPath under dir
             // Mono 6.8 cannot open a document with Process.Start, with or without xdg-open in PATH
             // (mono/mono#17204): the program shows this Errore once the PDF is written
-            Assert.Equal(new[] { "Access denied" }, Errors(() => UI.WhenShown<GridRisultati>(trigger, g =>
-            {
-                Assert.True(UI.Get<Control>(g, "BT_IMMAGINI").Enabled);
-                UI.Click(g, "BT_IMMAGINI");
-            })));
+            Assert.Equal(new[] { "Access denied" }, Errors(() => UI.WhenShown<GridRisultati>(trigger, g => UI.Click(g, "BT_IMMAGINI"))));
             string pdf = Directory.GetFiles(Application.UserAppDataPath + "/TMPIMG/").Single();
             Assert.StartsWith("Ricette", Path.GetFileName(pdf));
             using (PdfDocument document = PdfReader.Open(pdf, PdfDocumentOpenMode.Import))
@@ -349,24 +333,14 @@ namespace BrisaNia.Tests
         // Runs trigger, closing each Errore it shows (so that a failing job ends its test); their messages
         private static string[] Errors(Action trigger)
         {
-            return Closing(f => f is Errore, f => UI.Get<LabelControl>(f, "LB_MESSAGGIO").Text, trigger);
-        }
-
-        private static bool FileDialogShown(Action trigger)
-        {
-            return Closing(f => f.Modal && f.GetType().Name == "DialogForm", f => f.Text, trigger).Any();
-        }
-
-        private static string[] Closing(Func<Form, bool> which, Func<Form, string> note, Action trigger)
-        {
             var notes = new System.Collections.Generic.List<string>();
             using (Timer timer = new Timer { Interval = 50 })
             {
                 timer.Tick += (s, e) =>
                 {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && which(f)).ToList())
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f is Errore).ToList())
                     {
-                        notes.Add(note(f));
+                        notes.Add(UI.Get<LabelControl>(f, "LB_MESSAGGIO").Text);
                         f.Close();
                     }
                 };

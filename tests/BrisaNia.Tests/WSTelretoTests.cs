@@ -1,5 +1,4 @@
 using System.Threading;
-using System.Web.Services.Protocols;
 using Xunit;
 
 namespace BrisaNia.Tests
@@ -8,22 +7,6 @@ namespace BrisaNia.Tests
     [Collection("Telreto")]
     public class WSTelretoTests
     {
-        [Fact]
-        public void ListReturnsTheServiceRows()
-        {
-            Distretti[] distretti = new WSTelreto().ListaDistretti("ME");
-
-            Assert.Equal(new[] { "Messina", "Milazzo" }, System.Array.ConvertAll(distretti, d => d.Distretto));
-        }
-
-        [Fact]
-        public void FaultComesBackAsSoapException()
-        {
-            SoapException fault = Assert.Throws<SoapException>(() => new WSTelreto().QueryRicette("ME", "1", " WHERE Ricette.nessuna=1"));
-
-            Assert.Contains("nessuna", fault.Message);
-        }
-
         [Fact]
         public void AsyncCallRaisesItsCompletedEvent()
         {

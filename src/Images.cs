@@ -86,7 +86,7 @@ public class Images
                 XImage xImage = XImage.FromStream(png);
                 page.Width = XUnit.FromPoint(xImage.PixelWidth * 72 / xImage.HorizontalResolution);
                 page.Height = XUnit.FromPoint(xImage.PixelHeight * 72 / xImage.VerticalResolution);
-                gfx.DrawImage(xImage, 0, 0);
+                gfx.DrawImage(xImage, 0, 0, page.Width.Point, page.Height.Point);
                 xImage.Dispose();
                 myImage.Dispose();
                 result = true;

@@ -2,6 +2,8 @@ using System;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -278,7 +280,15 @@ namespace BrisaNia.Tests
             Assert.StartsWith("Ricette", Path.GetFileName(pdf));
             using (PdfDocument document = PdfReader.Open(pdf, PdfDocumentOpenMode.Import))
             {
-                return document.Pages.Cast<PdfPage>().Select(p => Math.Round(p.Width.Point * 96 / 72, 1)).ToArray();
+                return document.Pages.Cast<PdfPage>().Select(p =>
+                {
+                    // The scan fills its page: the image is drawn from the page's corner at the page's size
+                    Match drawn = Regex.Match(Encoding.ASCII.GetString(p.Contents.CreateSingleContent().Stream.UnfilteredValue),
+                        @"(\S+) 0 0 (\S+) (\S+) (\S+) cm\s*/I\d+ Do");
+                    Assert.Equal(new[] { p.Width.Point, p.Height.Point, 0, 0 },
+                        Enumerable.Range(1, 4).Select(i => double.Parse(drawn.Groups[i].Value, CultureInfo.InvariantCulture)).ToArray());
+                    return Math.Round(p.Width.Point * 96 / 72, 1);
+                }).ToArray();
             }
         }
 

@@ -46,9 +46,9 @@ namespace DevExpress.XtraGrid
             grid.Sorted += (sender, e) => WithGridView(view => view.OnGridSorted());
             grid.CellDoubleClick += (sender, e) =>
             {
-                if (e.RowIndex < 0)
-                    return;
-                WithGridView(view => view.FocusedRowHandle = e.RowIndex);
+                if (e.RowIndex < 0 || grid.Rows[e.RowIndex].Tag == null)
+                    return; // the header or a group row
+                WithGridView(view => view.FocusedRowHandle = view.RowHandle(e.RowIndex));
                 OnDoubleClick(EventArgs.Empty);
             };
             caption.Dock = DockStyle.Top;
@@ -248,7 +248,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     /// <summary>
     /// The rows of its grid's DataSource in the visible columns (Visible, ordered by VisibleIndex),
-    /// sorted by SortInfo. Row handles are positions in the shown order, from 0.
+    /// sorted by SortInfo. With GroupCount > 0, a group row showing the value of each of the first GroupCount
+    /// SortInfo columns stands before each run of rows with the same values. Row handles are positions of the
+    /// data rows in the shown order, from 0; group rows have none.
     /// </summary>
     public class GridView : BaseView
     {
@@ -301,7 +303,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 populating = true;
                 try
                 {
-                    grid.CurrentCell = grid.Rows[value].Cells[0];
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Tag == shownRows[value]).Cells[0];
                 }
                 catch (InvalidOperationException)
                 {
@@ -349,24 +351,40 @@ namespace DevExpress.XtraGrid.Views.Grid
             List<object> rows = DataHelper.GetRows(control.DataSource);
             SortRows(rows);
             List<GridColumn> columns = VisibleColumns();
+            List<GridColumn> groupColumns = SortInfo.Take(GroupCount).Select(s => s.Column).ToList();
 
             populating = true;
             grid.SuspendLayout();
             grid.Rows.Clear();
             grid.Columns.Clear();
             foreach (GridColumn column in columns)
-                grid.Columns.Add(CreateGridColumn(column));
+                grid.Columns.Add(CreateGridColumn(column, groupColumns.Count == 0));
             if (columns.Count > 0)
             {
-                var gridRows = new DataGridViewRow[rows.Count];
-                for (int i = 0; i < rows.Count; i++)
+                var gridRows = new List<DataGridViewRow>();
+                var groupStyle = new DataGridViewCellStyle { Font = new Font(grid.Font, FontStyle.Bold), BackColor = SystemColors.Control };
+                object[] previous = null;
+                foreach (object row in rows)
                 {
-                    object row = rows[i];
-                    gridRows[i] = new DataGridViewRow();
-                    gridRows[i].CreateCells(grid, columns.Select(c => DataHelper.GetValue(row, c.FieldName)).ToArray());
-                    gridRows[i].Tag = row;
+                    // A new value of a grouping column starts a group there and at every level below it
+                    object[] groups = groupColumns.Select(c => DataHelper.GetValue(row, c.FieldName)).ToArray();
+                    bool changed = previous == null;
+                    for (int g = 0; g < groups.Length; g++)
+                    {
+                        changed = changed || !DataHelper.ValuesEqual(previous[g], groups[g]);
+                        if (!changed)
+                            continue;
+                        var groupRow = new DataGridViewRow { DefaultCellStyle = groupStyle };
+                        groupRow.CreateCells(grid, DataHelper.Format(groups[g], null));
+                        gridRows.Add(groupRow);
+                    }
+                    previous = groups;
+                    var gridRow = new DataGridViewRow();
+                    gridRow.CreateCells(grid, columns.Select(c => DataHelper.GetValue(row, c.FieldName)).ToArray());
+                    gridRow.Tag = row;
+                    gridRows.Add(gridRow);
                 }
-                grid.Rows.AddRange(gridRows);
+                grid.Rows.AddRange(gridRows.ToArray());
             }
             grid.ResumeLayout();
             shownRows = rows;
@@ -381,8 +399,15 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal void OnCurrentCellChanged()
         {
             DataGridView grid = GridControl.Grid;
-            if (!populating && grid.CurrentCell != null)
-                focusedRow = grid.CurrentCell.RowIndex;
+            if (!populating && grid.CurrentCell != null && RowHandle(grid.CurrentCell.RowIndex) >= 0)
+                focusedRow = RowHandle(grid.CurrentCell.RowIndex);
+        }
+
+        /// <summary>The handle of the data row in the grid's row gridRow, -1 for a group row.</summary>
+        internal int RowHandle(int gridRow)
+        {
+            object row = GridControl.Grid.Rows[gridRow].Tag;
+            return row == null ? -1 : shownRows.IndexOf(row);
         }
 
         /// <summary>The user sorted by a column header: the shown order follows the grid.</summary>
@@ -449,14 +474,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             return string.Compare(Convert.ToString(a, CultureInfo.CurrentCulture), Convert.ToString(b, CultureInfo.CurrentCulture), StringComparison.CurrentCulture);
         }
 
-        private static DataGridViewColumn CreateGridColumn(GridColumn column)
+        // The user sorts by a column header only where no rows are grouped
+        private static DataGridViewColumn CreateGridColumn(GridColumn column, bool sortable)
         {
             var gridColumn = new DataGridViewTextBoxColumn
             {
                 Name = column.Name.Length > 0 ? column.Name : column.FieldName,
                 HeaderText = column.DisplayCaption,
                 Width = column.Width > 0 ? column.Width : 75,
-                SortMode = DataGridViewColumnSortMode.Automatic,
+                SortMode = sortable ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable,
                 ReadOnly = true,
             };
             gridColumn.DefaultCellStyle.Format = column.DisplayFormat.FormatString;

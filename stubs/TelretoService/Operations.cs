@@ -68,11 +68,11 @@ namespace TelretoService
             LEFT JOIN Medici ON Medici.idmedico = Assistiti.idmedico
             WHERE Distretti.prov = @prov";
 
-        // Rankings over months @inizio..@fine and ATC codes beginning with @atc, by @ordine:
+        // Rankings over months @inizio..@fine and ATC codes beginning with @atc (less its '*'s), by @ordine:
         // "0" gross spend, "1" spend per patient, "2" packs, "3" DDD. PercSugg is the share of packs sold at
         // the reference price, CostoDDD the gross spend per DDD.
         const string Periodo = @"
-            WHERE Ricette.idstorico BETWEEN @inizio AND @fine AND Prodotti.atc LIKE IFNULL(@atc, '') || '%'";
+            WHERE Ricette.idstorico BETWEEN @inizio AND @fine AND Prodotti.atc LIKE replace(IFNULL(@atc, ''), '*', '') || '%'";
 
         const string Ordine = @"
             CASE @ordine WHEN '1' THEN Lordo / NULLIF(Assistibili, 0) WHEN '2' THEN Pezzi WHEN '3' THEN DDD ELSE Lordo END DESC";
@@ -180,19 +180,24 @@ namespace TelretoService
                   GROUP BY Medici.idmedico)
                 ORDER BY Rank"),
 
-            // @farmaci "0": one row per ATC code; "1": one row per product.
+            // @farmaci "0": one row per ATC code, cut to the level of the characters of @atc before its '*'s plus one
+            // level for each '*' (the levels are the first 1, 3, 4, 5 and 7 characters); "1": one row per product.
             ["GraduatoriaATC"] = new Operation("GradATC", @"
                 SELECT ROW_NUMBER() OVER (ORDER BY " + Ordine + @", ATC, AIC) AS Rank, AIC, NomeComm, ATC, Pattivo,
                   Assistibili, Pezzi, Lordo, Lordo / Assistibili AS Procapite, Netto, DDD,
                   100.0 * Sugg / Pezzi AS PercSugg, Lordo / DDD AS CostoDDD
                 FROM (SELECT CASE WHEN @farmaci = '1' THEN printf('%09d', Prodotti.minsan) END AS AIC,
-                    CASE WHEN @farmaci = '1' THEN Prontuario.nomecomm END AS NomeComm, Prodotti.atc AS ATC,
+                    CASE WHEN @farmaci = '1' THEN Prontuario.nomecomm END AS NomeComm, substr(Prodotti.atc, 1, Livello.cifre) AS ATC,
                     Atc.descrizione AS Pattivo, COUNT(DISTINCT Ricette.codass) AS Assistibili,
                     SUM(Prodotti.pezzi) AS Pezzi, SUM(Importi.lordo) AS Lordo, SUM(Importi.netto) AS Netto,
                     SUM(Importi.ddd) AS DDD, SUM(Importi.pezzisugg) AS Sugg" + Spesa + @"
                   LEFT JOIN Prontuario ON Prontuario.codice = Prodotti.minsan
-                  LEFT JOIN Atc ON Atc.codice = Prodotti.atc" + Periodo + @"
-                  GROUP BY Prodotti.atc, AIC)
+                  JOIN (SELECT CASE WHEN @farmaci = '1' OR stelle = 0 THEN 7 ELSE CAST(substr('13457',
+                      MIN(5, (n >= 1) + (n >= 3) + (n >= 4) + (n >= 5) + (n >= 7) + stelle), 1) AS INTEGER) END AS cifre
+                    FROM (SELECT length(replace(IFNULL(@atc, ''), '*', '')) AS n,
+                      length(IFNULL(@atc, '')) - length(replace(IFNULL(@atc, ''), '*', '')) AS stelle)) AS Livello
+                  LEFT JOIN Atc ON Atc.codice = substr(Prodotti.atc, 1, Livello.cifre)" + Periodo + @"
+                  GROUP BY substr(Prodotti.atc, 1, Livello.cifre), AIC)
                 ORDER BY Rank"),
 
             // {query} is the program's SQL tail: further joins and the WHERE clause.

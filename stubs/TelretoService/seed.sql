@@ -4,38 +4,39 @@
 --   c.larosa  / spe2025  SPE        104  the specialist LA ROSA CONCETTA (Medici.idmedico 104)
 --   m.cannata / dis2025  DISTRETTO  12   district officer of Milazzo
 --   a.parisi  / asp2025  ASP             officer of the Dipartimento del Farmaco
--- All of province ME (ASP di Messina, IDASL 205, Regione 19). Dates are ISO yyyy-mm-dd text.
+-- All of province ME (ASP di Messina, IDASL 205, Regione 19). Dates are ISO yyyy-mm-dd text. Codes and names
+-- compare without case (COLLATE NOCASE), as in the service's database; passwords with case.
 -- Flow 1 has the months 121-126 (Ottobre 2024 - Marzo 2025). Patients: CUCINOTTA GIUSEPPE (exempt 013, a
 -- prescription dispensed late and one over a year late), SCIACCA ROSARIA (a PHT product in DPC), FAZIO LUCA,
 -- ISGRÒ ANTONINA (exempt E01, a prescriber of another province) and CUCINOTTA ANNA, without prescriptions.
 
 CREATE TABLE Aziende (prov TEXT PRIMARY KEY, idasl TEXT, codasp TEXT, asp TEXT, codregione TEXT, regione TEXT);
-CREATE TABLE Utenti (id INTEGER PRIMARY KEY, utente TEXT UNIQUE, password TEXT, nome TEXT, funzione TEXT, codice TEXT, prov TEXT);
+CREATE TABLE Utenti (id INTEGER PRIMARY KEY, utente TEXT COLLATE NOCASE UNIQUE, password TEXT, nome TEXT, funzione TEXT, codice TEXT, prov TEXT);
 CREATE TABLE Distretti (iddistretto INTEGER PRIMARY KEY, prov TEXT, distretto TEXT, popolazione INTEGER);
 CREATE TABLE ComuniFar (idcomune INTEGER PRIMARY KEY, comune TEXT, istat TEXT, cap TEXT, distretto INTEGER);
 CREATE TABLE Farmacie (idfarma INTEGER PRIMARY KEY, codice TEXT, ragsoc TEXT, titolare TEXT, idcomune INTEGER,
   indirizzo TEXT, codfisc TEXT, piva TEXT, telefono TEXT, email TEXT, inizio TEXT, cessazione TEXT);
 CREATE TABLE TipiMedico (codtipo INTEGER PRIMARY KEY, tipo TEXT);
-CREATE TABLE Medici (idmedico INTEGER PRIMARY KEY, codice TEXT, codfisc TEXT, nome TEXT, codtipo INTEGER, sesso TEXT,
+CREATE TABLE Medici (idmedico INTEGER PRIMARY KEY, codice TEXT, codfisc TEXT COLLATE NOCASE, nome TEXT COLLATE NOCASE, codtipo INTEGER, sesso TEXT,
   datanascita TEXT, branca TEXT, codstruttura TEXT, struttura TEXT, uo TEXT, indirizzo TEXT, comune TEXT,
   distretto INTEGER, iscrizione TEXT, numeroiscrizione TEXT, cessazione TEXT, massimale INTEGER);
-CREATE TABLE Assistiti (idassistito INTEGER PRIMARY KEY, codfisc TEXT UNIQUE, nome TEXT, sesso TEXT, nascitadata TEXT,
+CREATE TABLE Assistiti (idassistito INTEGER PRIMARY KEY, codfisc TEXT COLLATE NOCASE UNIQUE, nome TEXT COLLATE NOCASE, sesso TEXT, nascitadata TEXT,
   nascitacomune TEXT, nascitaprov TEXT, rescomune TEXT, resprov TEXT, rescap TEXT, resindirizzo TEXT,
-  distretto INTEGER, idmedico INTEGER, esenzione TEXT, telefono TEXT, cessazione TEXT, codcess TEXT);
+  distretto INTEGER, idmedico INTEGER, esenzione TEXT COLLATE NOCASE, telefono TEXT, cessazione TEXT, codcess TEXT);
 CREATE TABLE Mesi (mese INTEGER PRIMARY KEY, nome TEXT);
 CREATE TABLE Storico (idstorico INTEGER PRIMARY KEY, flusso INTEGER, anno INTEGER, mese INTEGER, status TEXT);
-CREATE TABLE Atc (codice TEXT PRIMARY KEY, descrizione TEXT);
+CREATE TABLE Atc (codice TEXT COLLATE NOCASE PRIMARY KEY, descrizione TEXT);
 -- The regional formulary; codice is the AIC (minsan), ddd the DDD in one pack, rimborsomax the reference price.
-CREATE TABLE Prontuario (codice INTEGER PRIMARY KEY, nomecomm TEXT, atc TEXT, ditta TEXT, classe TEXT, tipo TEXT,
+CREATE TABLE Prontuario (codice INTEGER PRIMARY KEY, nomecomm TEXT, atc TEXT COLLATE NOCASE, ditta TEXT, classe TEXT, tipo TEXT,
   tiporicetta TEXT, nota TEXT, prezzo REAL, rimborsomax REAL, ddd REAL, concedibile TEXT, regione TEXT, datavariazione TEXT);
 CREATE TABLE PTCATEGORIE (id INTEGER PRIMARY KEY, categoria TEXT, distribuzione INTEGER);
 CREATE TABLE PTPRODOTTI (codice INTEGER, idcategoria INTEGER);
 -- One prescription; anno and mese are those of its month (idstorico), medico the prescriber's regional code.
 CREATE TABLE Ricette (idricetta INTEGER PRIMARY KEY, idstorico INTEGER, anno INTEGER, mese INTEGER, idfarma INTEGER,
-  profilo TEXT, pacco INTEGER, progressivo INTEGER, numrickey TEXT, tiporicetta TEXT, datapresc TEXT, dataspes TEXT,
-  idmedico INTEGER, medico TEXT, codass TEXT, sesso TEXT, eta INTEGER, codesenzione TEXT);
+  profilo TEXT, pacco INTEGER, progressivo INTEGER, numrickey TEXT COLLATE NOCASE, tiporicetta TEXT, datapresc TEXT, dataspes TEXT,
+  idmedico INTEGER, medico TEXT, codass TEXT COLLATE NOCASE, sesso TEXT, eta INTEGER, codesenzione TEXT COLLATE NOCASE);
 -- One product line of a prescription; prezzo is the unit price, p_* are discount percentages.
-CREATE TABLE Prodotti (idriga INTEGER PRIMARY KEY, idricetta INTEGER, minsan INTEGER, atc TEXT, nota TEXT,
+CREATE TABLE Prodotti (idriga INTEGER PRIMARY KEY, idricetta INTEGER, minsan INTEGER, atc TEXT COLLATE NOCASE, nota TEXT,
   pezzi INTEGER, prezzo REAL, ticket REAL, p_scontossn REAL DEFAULT 3.75, p_scontoaifa REAL DEFAULT 0,
   p_scontoextra REAL DEFAULT 0, p_payback REAL DEFAULT 0);
 CREATE TABLE RicetteStranieri (idricetta INTEGER PRIMARY KEY, idstorico INTEGER, tipo TEXT);
@@ -104,6 +105,17 @@ INSERT INTO Storico VALUES
 INSERT INTO Atc VALUES
   ('A', 'Apparato gastrointestinale e metabolismo'), ('B', 'Sangue ed organi emopoietici'),
   ('C', 'Sistema cardiovascolare'), ('J', 'Antimicrobici generali per uso sistemico'),
+  ('A02', 'Farmaci per disturbi correlati all''acidità'),
+  ('A02B', 'Farmaci per il trattamento dell''ulcera peptica e della malattia da reflusso gastroesofageo'),
+  ('A02BC', 'Inibitori della pompa acida'), ('A10', 'Farmaci usati nel diabete'), ('A10A', 'Insuline ed analoghi'),
+  ('A10AE', 'Insuline ed analoghi per iniezione, ad azione lenta'),
+  ('A10B', 'Farmaci ipoglicemizzanti, escluse le insuline'), ('A10BA', 'Biguanidi'), ('B01', 'Antitrombotici'),
+  ('B01A', 'Antitrombotici'), ('B01AB', 'Gruppo dell''eparina'), ('B01AC', 'Antiaggreganti piastrinici, esclusa l''eparina'),
+  ('C09', 'Sostanze ad azione sul sistema renina-angiotensina'), ('C09A', 'ACE inibitori, non associati'),
+  ('C09AA', 'ACE inibitori, non associati'), ('C10', 'Sostanze modificatrici dei lipidi'),
+  ('C10A', 'Sostanze modificatrici dei lipidi, non associate'), ('C10AA', 'Inibitori della HMG CoA reduttasi'),
+  ('J01', 'Antibatterici per uso sistemico'), ('J01C', 'Antibatterici beta-lattamici, penicilline'),
+  ('J01CR', 'Associazioni di penicilline, inclusi gli inibitori delle beta-lattamasi'),
   ('A02BC01', 'omeprazolo'), ('A10AE04', 'insulina glargine'), ('A10BA02', 'metformina'),
   ('B01AB05', 'enoxaparina'), ('B01AC06', 'acido acetilsalicilico'), ('C09AA05', 'ramipril'),
   ('C10AA05', 'atorvastatina'), ('J01CR02', 'amoxicillina ed inibitori enzimatici');

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -128,6 +129,10 @@ namespace BrisaNia.Tests
             Assert.Equal(new[] { "A02BC01", "A10BA02", "C09AA05", "C10AA05" }, UI.Values(farmaci, "Atc"));
             Assert.Equal("Apparato gastrointestinale e metabolismo", farmaci.GetRowCellValue(0, "Gruppo"));
             Assert.Equal("Sistema cardiovascolare", farmaci.GetRowCellValue(3, "Gruppo"));
+            // On screen each group's row stands before its drugs
+            DataGridView shown = UI.Get<Control>(form, "gridControl2").Controls.OfType<DataGridView>().Single();
+            Assert.Equal(new[] { "Apparato gastrointestinale e metabolismo", "A02BC01", "A10BA02", "Sistema cardiovascolare", "C09AA05", "C10AA05" },
+                shown.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value ?? r.Cells[0].Value));
             Assert.Equal("CUCINOTTA GIUSEPPE", UI.Get<LabelControl>(form, "LB_PFNOME").Text);
             Assert.True(UI.Get<SimpleButton>(form, "BT_RICASS").Enabled);
             Assert.True(UI.Get<SimpleButton>(form, "BT_DETAIL").Enabled);
@@ -241,6 +246,24 @@ namespace BrisaNia.Tests
             Assert.Equal(byProduct, Array.IndexOf(header, "Farmaco") >= 0);
             UI.Click(form, "BT_ATCRANKCLEAR");
             Assert.Equal(0, ranking.RowCount);
+        }
+
+        // Each '*' asks for one ATC level more than the characters before it: C* ranks C09, C10
+        [Fact]
+        public void AtcRankingWithAStarRanksTheNextLevel()
+        {
+            ASKFORM form = UI.Open("a.parisi", "asp2025");
+            ASKFORM.m_p1 = "121";
+            ASKFORM.m_p2 = "126";
+            UI.Get<RadioGroup>(form, "RG_ATCRANK").SelectedIndex = 0;
+            UI.Get<TextEdit>(form, "TB_ATCRANKATC").Text = "C*";
+
+            UI.Click(form, "BT_ATCRANKOK");
+
+            GridView ranking = UI.Get<GridView>(form, "ATCFarmaci");
+            Assert.Equal(new[] { "C10", "C09" }, UI.Values(ranking, "ATC"));
+            Assert.Equal(new[] { "59.80", "12.60" }, UI.Values(ranking, "Lordo"));
+            Assert.Equal("Sostanze modificatrici dei lipidi", ranking.GetRowCellValue(0, "Pattivo"));
         }
 
         [Fact]

@@ -61,7 +61,7 @@ namespace BrisaNia.Tests
         // 2. The prescription query of the second tab, months 121-126
 
         [Theory]
-        [InlineData("12", "CB_TIPORICERCA=0", "TB_REGIONALE=190A4", "TB_RICETTARIO=0012345012")]
+        [InlineData("12", "CB_TIPORICERCA=0", "TB_REGIONALE=190a4", "TB_RICETTARIO=0012345012")] // stored as 190A4
         [InlineData(All, "CB_TIPORICERCA=1")]
         [InlineData("12,13,14,15", "CB_TIPORICERCA=2")]
         [InlineData("12,13", "CB_TIPORICERCA=2", "RG_STRANIERI=1")]

@@ -399,8 +399,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal void OnCurrentCellChanged()
         {
             DataGridView grid = GridControl.Grid;
-            if (!populating && grid.CurrentCell != null && RowHandle(grid.CurrentCell.RowIndex) >= 0)
-                focusedRow = RowHandle(grid.CurrentCell.RowIndex);
+            int handle = populating || grid.CurrentCell == null ? -1 : RowHandle(grid.CurrentCell.RowIndex);
+            if (handle >= 0)
+                focusedRow = handle;
         }
 
         /// <summary>The handle of the data row in the grid's row gridRow, -1 for a group row.</summary>

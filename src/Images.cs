@@ -26,10 +26,12 @@ public class Images
     {
         if (File.Exists(FileName))
         {
-            Image img = Image.FromFile(FileName);
-            Guid objGuid = img.FrameDimensionsList[0];
-            FrameDimension objDimension = new FrameDimension(objGuid);
-            return img.GetFrameCount(objDimension);
+            using (Image img = Image.FromFile(FileName))
+            {
+                Guid objGuid = img.FrameDimensionsList[0];
+                FrameDimension objDimension = new FrameDimension(objGuid);
+                return img.GetFrameCount(objDimension);
+            }
         }
         return 0;
     }
@@ -43,7 +45,7 @@ public class Images
     {
         System.Drawing.Image img = Image.FromFile(FileName);
         MemoryStream objStream = null;
-        Image originalImg = Image.FromFile(FileName);
+        Image originalImg = null;
 
         try
         {
@@ -54,6 +56,7 @@ public class Images
 
             //---Converto in bitmap
             img.Save(objStream, ImageFormat.Bmp);
+            objStream.Position = 0;
 
             originalImg = Image.FromStream(objStream);
 
@@ -63,6 +66,10 @@ public class Images
         {
             objStream.Close();
             return null;
+        }
+        finally
+        {
+            img.Dispose();
         }
     }
 
@@ -83,10 +90,12 @@ public class Images
                 XGraphics gfx = XGraphics.FromPdfPage(page);
                 MemoryStream png = new MemoryStream();
                 myImage.Save(png, ImageFormat.Png);
+                png.Position = 0;
                 XImage xImage = XImage.FromStream(png);
                 page.Width = XUnit.FromPoint(xImage.PixelWidth * 72 / xImage.HorizontalResolution);
                 page.Height = XUnit.FromPoint(xImage.PixelHeight * 72 / xImage.VerticalResolution);
                 gfx.DrawImage(xImage, 0, 0, page.Width.Point, page.Height.Point);
+                gfx.Dispose();
                 xImage.Dispose();
                 myImage.Dispose();
                 result = true;
@@ -191,8 +200,8 @@ public class Images
                         int _prog = (Convert.ToInt32(ric.Pacco) - 1) * 100;
                         progressivo = ((progressivo - _prog) * 2) - 2;
 
-                        EstraiImmagine(pathimg, progressivo, outputDocument, false);
-                        totPag++;
+                        if (EstraiImmagine(pathimg, progressivo, outputDocument, false))
+                            totPag++;
                     }
 
                     pb.PerformStep();
@@ -273,12 +282,11 @@ public class Images
 
                         if (_ricettaprec == "" || _ricettaprec != pathimg || progressivo != _progrprec)
                         {
-                            Images.EstraiImmagine(pathimg, progressivo, outputDocument, false);
+                            if (Images.EstraiImmagine(pathimg, progressivo, outputDocument, false))
+                                totPag++;
                         }
                         _ricettaprec = pathimg;
                         _progrprec = progressivo;
-
-                        totPag++;
                     }
 
                     pb.PerformStep();

@@ -55,6 +55,7 @@ namespace BrisaNia
         {
             this.components = new System.ComponentModel.Container();
             DevExpress.XtraEditors.DXErrorProvider.ConditionValidationRule conditionValidationRule1 = new DevExpress.XtraEditors.DXErrorProvider.ConditionValidationRule();
+            DevExpress.XtraEditors.DXErrorProvider.ConditionValidationRule conditionValidationRule2 = new DevExpress.XtraEditors.DXErrorProvider.ConditionValidationRule();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Periodo));
             this.LE_P2 = new DevExpress.XtraEditors.LookUpEdit();
             this.LE_P1 = new DevExpress.XtraEditors.LookUpEdit();
@@ -92,6 +93,9 @@ namespace BrisaNia
             this.LE_P2.Properties.ValueMember = "IDSTORICO";
             this.LE_P2.Size = new System.Drawing.Size(134, 20);
             this.LE_P2.TabIndex = 30;
+            conditionValidationRule2.ConditionOperator = DevExpress.XtraEditors.DXErrorProvider.ConditionOperator.IsNotBlank;
+            conditionValidationRule2.ErrorText = "Selezionare mese finale";
+            this.dxValidationForm.SetValidationRule(this.LE_P2, conditionValidationRule2);
             // 
             // LE_P1
             // 

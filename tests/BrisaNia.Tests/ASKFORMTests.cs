@@ -82,6 +82,10 @@ namespace BrisaNia.Tests
             {
                 UI.Click(p, "BT_OK");
                 Assert.True(p.Visible);
+                UI.Get<LookUpEdit>(p, "LE_P1").EditValue = "121";
+                UI.Get<LookUpEdit>(p, "LE_P2").EditValue = null; // the end month cleared
+                UI.Click(p, "BT_OK");
+                Assert.True(p.Visible);
             });
 
             Assert.Null(ASKFORM.m_p1);

@@ -173,6 +173,22 @@ namespace BrisaNia.Tests
             Assert.Equal(pages, PdfPages(() => Do(Open(), "CB_TIPORICERCA=1", "LE_FARMACIE=" + pharmacy, "BT_RICETTE")));
         }
 
+        // Ricetta 13 (progressivo 2) is on the second sheet of its scan: a scan of one page has no page for it
+        [Theory]
+        [InlineData("BT_RICETTE")]
+        [InlineData("BT_PRODOTTI")]
+        public void ScanWithoutThePrescriptionsPageWritesNoPdf(string button)
+        {
+            Period("124", "124");
+            ASKFORM.m_localImagePath = dir;
+            Tiff("25/ME205/01/002001/FWX2501ME20500200101.001", 40);
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", dir);
+
+            Assert.Empty(Errors(() => UI.WhenShown<GridRisultati>(() => Do(Open(), "CB_TIPORICERCA=1", "LE_FARMACIE=3", button),
+                g => UI.Click(g, "BT_IMMAGINI"))));
+            Assert.Empty(Directory.GetFiles(Application.UserAppDataPath + "/TMPIMG/"));
+        }
+
         // The ASL code in the path is that of the year: 1xx before 2010, 2xx from 2010
         [Theory]
         [InlineData("24", "205", "ME205")]

@@ -26,7 +26,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/FindPT", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindPT", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PT[] FindPT(string provincia, string codfisc) {
             object[] results = this.Invoke("FindPT", new object[] {
                         provincia,
@@ -65,7 +65,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/FindPTByFarmacia", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindPTByFarmacia", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PT[] FindPTByFarmacia(string provincia, string idfarma, string mese, string anno, string inscadenza) {
             object[] results = this.Invoke("FindPTByFarmacia", new object[] {
                         provincia,
@@ -113,7 +113,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/FindPTByBranca", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindPTByBranca", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PT[] FindPTByBranca(string provincia, string codfisc, string branca1, string branca2) {
             object[] results = this.Invoke("FindPTByBranca", new object[] {
                         provincia,
@@ -158,7 +158,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/FindPTAIR", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindPTAIR", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PT[] FindPTAIR(string provincia, string codfisc) {
             object[] results = this.Invoke("FindPTAIR", new object[] {
                         provincia,
@@ -197,7 +197,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/FindMyPTByMese", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindMyPTByMese", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PT[] FindMyPTByMese(string provincia, string UserUniqueId, string branca, string mese, string anno) {
             object[] results = this.Invoke("FindMyPTByMese", new object[] {
                         provincia,
@@ -245,7 +245,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/FindMyPTInScadenzaMese", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindMyPTInScadenzaMese", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PT[] FindMyPTInScadenzaMese(string provincia, string UserUniqueId, string branca, string mese, string anno) {
             object[] results = this.Invoke("FindMyPTInScadenzaMese", new object[] {
                         provincia,
@@ -293,7 +293,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/FindFarmaRegToDateByAIC", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindFarmaRegToDateByAIC", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Farmaco[] FindFarmaRegToDateByAIC(string regione, string aic, string day) {
             object[] results = this.Invoke("FindFarmaRegToDateByAIC", new object[] {
                         regione,
@@ -335,7 +335,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/FindFarmaRegStoricoByAIC", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindFarmaRegStoricoByAIC", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Farmaco[] FindFarmaRegStoricoByAIC(string regione, string aic) {
             object[] results = this.Invoke("FindFarmaRegStoricoByAIC", new object[] {
                         regione,
@@ -374,7 +374,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/FindFarmaByNome", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindFarmaByNome", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Farmaco[] FindFarmaByNome(string regione, string nome, string concedibile) {
             object[] results = this.Invoke("FindFarmaByNome", new object[] {
                         regione,
@@ -416,7 +416,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/FindFarmaByPrincipio", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindFarmaByPrincipio", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Farmaco[] FindFarmaByPrincipio(string regione, string molecola, string concedibile) {
             object[] results = this.Invoke("FindFarmaByPrincipio", new object[] {
                         regione,
@@ -458,7 +458,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/FindFarmaByATC", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindFarmaByATC", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Farmaco[] FindFarmaByATC(string regione, string atc, string concedibile) {
             object[] results = this.Invoke("FindFarmaByATC", new object[] {
                         regione,
@@ -500,7 +500,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/FindActivePTDDR", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindActivePTDDR", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ErogaPT[] FindActivePTDDR(string provincia, string codfisc, string distribuzione) {
             object[] results = this.Invoke("FindActivePTDDR", new object[] {
                         provincia,
@@ -542,7 +542,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/CalendarioErogazioniO2", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/CalendarioErogazioniO2", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PTDaErogare[] CalendarioErogazioniO2(string prov, string idfarma, string idmedico, string data, string codfisc) {
             object[] results = this.Invoke("CalendarioErogazioniO2", new object[] {
                         prov,

@@ -16,7 +16,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharmadata.example/LoadIRC_MDFG", RequestNamespace="https://pharmadata.example/", ResponseNamespace="https://pharmadata.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadIRC_MDFG", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public IRC_MDFG[] LoadIRC_MDFG() {
             object[] results = this.Invoke("LoadIRC_MDFG", new object[0]);
             return ((IRC_MDFG[])(results[0]));
@@ -49,7 +49,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharmadata.example/SendPTNotify", RequestNamespace="https://pharmadata.example/", ResponseNamespace="https://pharmadata.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/SendPTNotify", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void SendPTNotify(string prov, string asl, string idpt, Assistito paziente, Farmacie provider) {
             this.Invoke("SendPTNotify", new object[] {
                         prov,
@@ -95,7 +95,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharmadata.example/ErogaAir", RequestNamespace="https://pharmadata.example/", ResponseNamespace="https://pharmadata.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/ErogaAir", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public AIR ErogaAir(string prov, string idpt, string idstorico, string anno, string mese, string data, string idfarma, string farmacia, string idanagass, string codfisc, string budget, string prodotti, AIRProdotti[] prodlist, string pezzi, string erogato, string idsoggetto, string documento, string datareg, string operatore) {
             object[] results = this.Invoke("ErogaAir", new object[] {
                         prov,
@@ -185,7 +185,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharmadata.example/QueryProdotti", RequestNamespace="https://pharmadata.example/", ResponseNamespace="https://pharmadata.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/QueryProdotti", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public RicProdotti[] QueryProdotti(string prov, string flusso, string query) {
             object[] results = this.Invoke("QueryProdotti", new object[] {
                         prov,
@@ -227,7 +227,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharmadata.example/QueryRicette", RequestNamespace="https://pharmadata.example/", ResponseNamespace="https://pharmadata.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/QueryRicette", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Ricette[] QueryRicette(string prov, string flusso, string query) {
             object[] results = this.Invoke("QueryRicette", new object[] {
                         prov,
@@ -269,7 +269,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharmadata.example/GraduatoriaAssistiti", RequestNamespace="https://pharmadata.example/", ResponseNamespace="https://pharmadata.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/GraduatoriaAssistiti", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public AssRank[] GraduatoriaAssistiti(string prov, string anno) {
             object[] results = this.Invoke("GraduatoriaAssistiti", new object[] {
                         prov,
@@ -308,7 +308,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharmadata.example/LoadAssRankAnni", RequestNamespace="https://pharmadata.example/", ResponseNamespace="https://pharmadata.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadAssRankAnni", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Anni[] LoadAssRankAnni(string prov, string flusso) {
             object[] results = this.Invoke("LoadAssRankAnni", new object[] {
                         prov,
@@ -347,7 +347,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharmadata.example/LoginUser", RequestNamespace="https://pharmadata.example/", ResponseNamespace="https://pharmadata.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoginUser", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public wsLogin[] LoginUser(string utente, string password) {
             object[] results = this.Invoke("LoginUser", new object[] {
                         utente,
@@ -386,7 +386,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharmadata.example/LoadASPList", RequestNamespace="https://pharmadata.example/", ResponseNamespace="https://pharmadata.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadASPList", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Azienda[] LoadASPList(string codreg) {
             object[] results = this.Invoke("LoadASPList", new object[] {
                         codreg});
@@ -422,7 +422,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharmadata.example/ListaDistretti", RequestNamespace="https://pharmadata.example/", ResponseNamespace="https://pharmadata.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/ListaDistretti", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Distretti[] ListaDistretti(string prov) {
             object[] results = this.Invoke("ListaDistretti", new object[] {
                         prov});
@@ -458,7 +458,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharmadata.example/FindByAnag", RequestNamespace="https://pharmadata.example/", ResponseNamespace="https://pharmadata.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindByAnag", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ListaAnagrafica[] FindByAnag(string provincia, string iniziali) {
             object[] results = this.Invoke("FindByAnag", new object[] {
                         provincia,
@@ -497,7 +497,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharmadata.example/FindByCF", RequestNamespace="https://pharmadata.example/", ResponseNamespace="https://pharmadata.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindByCF", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ListaAnagrafica[] FindByCF(string prov, string codice) {
             object[] results = this.Invoke("FindByCF", new object[] {
                         prov,
@@ -536,7 +536,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharmadata.example/FindFarma", RequestNamespace="https://pharmadata.example/", ResponseNamespace="https://pharmadata.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindFarma", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Farmaci[] FindFarma(string provincia, string idassistito) {
             object[] results = this.Invoke("FindFarma", new object[] {
                         provincia,
@@ -575,7 +575,7 @@ namespace BrisaNia {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharmadata.example/FindFarmaById", RequestNamespace="https://pharmadata.example/", ResponseNamespace="https://pharmadata.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindFarmaById", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Farmaci[] FindFarmaById(string provincia, string idassistito, string atc) {
             object[] results = this.Invoke("FindFarmaById", new object[] {
                         provincia,

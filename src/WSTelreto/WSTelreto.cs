@@ -38,7 +38,7 @@ namespace BrisaNia {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://service.example/_LoadFarmacia", RequestNamespace="https://service.example/", ResponseNamespace="https://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/_LoadFarmacia", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Farmacie _LoadFarmacia(string prov, string idfarma) {
             object[] results = this.Invoke("_LoadFarmacia", new object[] {
                         prov,
@@ -82,7 +82,7 @@ namespace BrisaNia {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://service.example/LoadProviders", RequestNamespace="https://service.example/", ResponseNamespace="https://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadProviders", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Farmacie[] LoadProviders(string prov) {
             object[] results = this.Invoke("LoadProviders", new object[] {
                         prov});
@@ -123,7 +123,7 @@ namespace BrisaNia {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://service.example/LoadStrutture", RequestNamespace="https://service.example/", ResponseNamespace="https://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadStrutture", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Strutture[] LoadStrutture(string prov, string tipo) {
             object[] results = this.Invoke("LoadStrutture", new object[] {
                         prov,
@@ -167,7 +167,7 @@ namespace BrisaNia {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://service.example/LoadDiagnosi", RequestNamespace="https://service.example/", ResponseNamespace="https://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadDiagnosi", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PTDIAGNOSI[] LoadDiagnosi(string prov, string patologia) {
             object[] results = this.Invoke("LoadDiagnosi", new object[] {
                         prov,
@@ -211,7 +211,7 @@ namespace BrisaNia {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://service.example/LoadHeaderPT", RequestNamespace="https://service.example/", ResponseNamespace="https://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadHeaderPT", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PT_Prescrizioni[] LoadHeaderPT(string prov, string idpt) {
             object[] results = this.Invoke("LoadHeaderPT", new object[] {
                         prov,
@@ -265,7 +265,7 @@ namespace BrisaNia {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://telreto.it/")]
     public class StandardPT {
         
         private PT_Prescrizioni[] ptField;
@@ -310,7 +310,7 @@ namespace BrisaNia {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://telreto.it/")]
     public class PT_Prescrizioni {
         
         private string aSPField;
@@ -835,7 +835,7 @@ namespace BrisaNia {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://telreto.it/")]
     public class PTDIAGNOSI {
         
         private string idField;
@@ -883,7 +883,7 @@ namespace BrisaNia {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://telreto.it/")]
     public class Strutture {
         
         private string codiceField;
@@ -1012,7 +1012,7 @@ namespace BrisaNia {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://telreto.it/")]
     public class PTPRODOTTI {
         
         private string idField;
@@ -1285,7 +1285,7 @@ namespace BrisaNia {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://service.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://telreto.it/")]
     public class PTTEMPLATE {
         
         private string iDTemplateField;

@@ -126,11 +126,11 @@ namespace TelretoService
                 }
                 using (var reader = command.ExecuteReader())
                 {
-                    xml.WriteStartElement(call.LocalName + "Response", call.NamespaceURI);
-                    xml.WriteStartElement(call.LocalName + "Result", call.NamespaceURI);
+                    xml.WriteStartElement(call.LocalName + "Response", TypesNs);
+                    xml.WriteStartElement(call.LocalName + "Result", TypesNs);
                     while (reader.Read())
                     {
-                        xml.WriteStartElement(operation.Item, call.NamespaceURI);
+                        xml.WriteStartElement(operation.Item, TypesNs);
                         for (int i = 0; i < reader.FieldCount; i++)
                             if (!reader.IsDBNull(i))
                                 xml.WriteElementString(reader.GetName(i), TypesNs, Text(reader.GetValue(i)));

@@ -39,7 +39,7 @@ namespace BrisaNia {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://wsanalisi.example/UpdateOssigenoPT", RequestNamespace="https://wsanalisi.example/", ResponseNamespace="https://wsanalisi.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/UpdateOssigenoPT", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public OssigenoPT UpdateOssigenoPT(string prov, string UserUniqueID, OssigenoPT pt) {
             object[] results = this.Invoke("UpdateOssigenoPT", new object[] {
                         prov,
@@ -86,7 +86,7 @@ namespace BrisaNia {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://wsanalisi.example/InsertNewAproteiciPT", RequestNamespace="https://wsanalisi.example/", ResponseNamespace="https://wsanalisi.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/InsertNewAproteiciPT", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public AproteiciPT InsertNewAproteiciPT(string prov, string UserUniqueID, AproteiciPT pt) {
             object[] results = this.Invoke("InsertNewAproteiciPT", new object[] {
                         prov,
@@ -133,7 +133,7 @@ namespace BrisaNia {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://wsanalisi.example/UpdateAproteiciPT", RequestNamespace="https://wsanalisi.example/", ResponseNamespace="https://wsanalisi.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/UpdateAproteiciPT", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public AproteiciPT UpdateAproteiciPT(string prov, string UserUniqueID, AproteiciPT pt) {
             object[] results = this.Invoke("UpdateAproteiciPT", new object[] {
                         prov,
@@ -180,7 +180,7 @@ namespace BrisaNia {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://wsanalisi.example/ChiudiERinnovaStandard", RequestNamespace="https://wsanalisi.example/", ResponseNamespace="https://wsanalisi.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/ChiudiERinnovaStandard", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public StandardPT ChiudiERinnovaStandard(string prov, string lastid, string codfisc, string idtemplate, string specialista, string UserUniqueId) {
             object[] results = this.Invoke("ChiudiERinnovaStandard", new object[] {
                         prov,
@@ -236,7 +236,7 @@ namespace BrisaNia {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://wsanalisi.example/GetBudget", RequestNamespace="https://wsanalisi.example/", ResponseNamespace="https://wsanalisi.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/GetBudget", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PTBudget[] GetBudget(string prov, string datanascita, string datapt) {
             object[] results = this.Invoke("GetBudget", new object[] {
                         prov,
@@ -283,7 +283,7 @@ namespace BrisaNia {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://wsanalisi.example/LoadAnni", RequestNamespace="https://wsanalisi.example/", ResponseNamespace="https://wsanalisi.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadAnni", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Anni[] LoadAnni(string prov) {
             object[] results = this.Invoke("LoadAnni", new object[] {
                         prov});
@@ -324,7 +324,7 @@ namespace BrisaNia {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://wsanalisi.example/LoadAnniFlusso", RequestNamespace="https://wsanalisi.example/", ResponseNamespace="https://wsanalisi.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadAnniFlusso", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Anni[] LoadAnniFlusso(string prov, string flusso) {
             object[] results = this.Invoke("LoadAnniFlusso", new object[] {
                         prov,
@@ -368,7 +368,7 @@ namespace BrisaNia {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://wsanalisi.example/LoadStorico", RequestNamespace="https://wsanalisi.example/", ResponseNamespace="https://wsanalisi.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadStorico", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Storico[] LoadStorico(string prov, string anno, string flusso) {
             object[] results = this.Invoke("LoadStorico", new object[] {
                         prov,
@@ -415,7 +415,7 @@ namespace BrisaNia {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://wsanalisi.example/LoadPeriodi", RequestNamespace="https://wsanalisi.example/", ResponseNamespace="https://wsanalisi.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadPeriodi", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Periodi[] LoadPeriodi() {
             object[] results = this.Invoke("LoadPeriodi", new object[0]);
             return ((Periodi[])(results[0]));
@@ -453,7 +453,7 @@ namespace BrisaNia {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://wsanalisi.example/LoadBranche", RequestNamespace="https://wsanalisi.example/", ResponseNamespace="https://wsanalisi.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadBranche", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Branche[] LoadBranche() {
             object[] results = this.Invoke("LoadBranche", new object[0]);
             return ((Branche[])(results[0]));
@@ -491,7 +491,7 @@ namespace BrisaNia {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://wsanalisi.example/LoadRegioni", RequestNamespace="https://wsanalisi.example/", ResponseNamespace="https://wsanalisi.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadRegioni", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Regioni[] LoadRegioni() {
             object[] results = this.Invoke("LoadRegioni", new object[0]);
             return ((Regioni[])(results[0]));
@@ -529,7 +529,7 @@ namespace BrisaNia {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://wsanalisi.example/GetNascitaFromCodfisc", RequestNamespace="https://wsanalisi.example/", ResponseNamespace="https://wsanalisi.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/GetNascitaFromCodfisc", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DatiNascita[] GetNascitaFromCodfisc(string codice) {
             object[] results = this.Invoke("GetNascitaFromCodfisc", new object[] {
                         codice});
@@ -570,7 +570,7 @@ namespace BrisaNia {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://wsanalisi.example/ListaComuniFromASL", RequestNamespace="https://wsanalisi.example/", ResponseNamespace="https://wsanalisi.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/ListaComuniFromASL", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Comuni[] ListaComuniFromASL(string prov, string asl) {
             object[] results = this.Invoke("ListaComuniFromASL", new object[] {
                         prov,
@@ -614,7 +614,7 @@ namespace BrisaNia {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://wsanalisi.example/LoadIRC_Stadiazione", RequestNamespace="https://wsanalisi.example/", ResponseNamespace="https://wsanalisi.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadIRC_Stadiazione", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public IRC_Stadiazione[] LoadIRC_Stadiazione() {
             object[] results = this.Invoke("LoadIRC_Stadiazione", new object[0]);
             return ((IRC_Stadiazione[])(results[0]));

@@ -17,7 +17,7 @@ namespace BrisaNia
             wsf = new WSTelreto();
 
             ProxyAuth proxyobj = new ProxyAuth();
-            wsf.Proxy = (IWebProxy)proxyobj.GetProxy();
+            wsf.Proxy = proxyobj.GetProxy();
 
             m_user = user;
 

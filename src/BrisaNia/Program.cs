@@ -1,5 +1,4 @@
 using System;
-using System.Net;
 using System.Windows.Forms;
 
 namespace BrisaNia
@@ -16,7 +15,7 @@ namespace BrisaNia
             try
             {
                 WSTelreto ws = new WSTelreto();
-                ws.Proxy = (IWebProxy)new ProxyAuth().GetProxy();
+                ws.Proxy = new ProxyAuth().GetProxy();
                 wsLogin[] users = ws.LoginUser(args[0], args[1]);
                 if (users.Length == 0)
                 {

@@ -7,7 +7,7 @@ namespace BrisaNia
     /// </summary>
     public class ProxyAuth
     {
-        public object GetProxy()
+        public IWebProxy GetProxy()
         {
             IWebProxy proxy = WebRequest.GetSystemWebProxy();
             proxy.Credentials = CredentialCache.DefaultNetworkCredentials;

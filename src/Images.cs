@@ -19,7 +19,7 @@ public class Images
 	}
 
     //--------------------------------------
-    //La funzione ... apre il file TIFF
+    //La funzione GetTiffNumOfPages apre il file TIFF
     //e restituisce il numero di pagine
     //--------------------------------------
     public static int GetTiffNumOfPages(string FileName)
@@ -37,7 +37,7 @@ public class Images
     }
 
     //--------------------------------------
-    //La funzione ... converte un TIFF
+    //La funzione GetTiffSpecificPage converte un TIFF
     //in un oggetto image alla pagina
     //selezionata convertendola in bmp
     //--------------------------------------
@@ -74,7 +74,7 @@ public class Images
     }
 
     //--------------------------------------
-    //La funzione ... estrae una pagina
+    //La funzione EstraiImmagine estrae una pagina
     //da un file Tiff
     //--------------------------------------
     public static bool EstraiImmagine(string sourcefile, int progressivo, PdfDocument document, bool bMask)
@@ -105,7 +105,7 @@ public class Images
     }
 
     //--------------------------------------
-    //La funzione ... calcola nome e percorso
+    //La funzione CreaNomeImmagine calcola nome e percorso
     //immagine a partire dai dati ricetta
     //--------------------------------------
     public static string CreaNomeImmagine(string prov, string asl, string anno, string mese, string farmacia, string profilo, string pacco, string imgserver)
@@ -146,7 +146,7 @@ public class Images
     }
 
     //--------------------------------------
-    //La funzione ... estrae le immagini
+    //La funzione EstraiImmaginiRicette estrae le immagini
     //delle ricette definite in ricette[] e
     //le concatena in un nuovo file PDF
     //che poi apre
@@ -166,7 +166,6 @@ public class Images
         if (ricette != null && ricette.Length > 0)
         {
             int totPag = 0;
-            string nomefileimg;
             string pathimg;
 
             object _syncFlag = new object();
@@ -184,14 +183,12 @@ public class Images
                 {
                     Ricette ric = ricette[i];
 
-                    nomefileimg = CreaNomeImmagine(prov, asl, ric.Anno.Substring(2),
+                    pathimg = CreaNomeImmagine(prov, asl, ric.Anno.Substring(2),
                         ric.Mese.PadLeft(2, '0'),
                         ric.Farmacia.PadLeft(6, '0'),
                         ric.Profilo,
                         ric.Pacco.PadLeft(3, '0'),
                         imgserver);
-
-                    pathimg = nomefileimg;
 
                     //---Se l'immagine esiste faccio la separazione
                     if (File.Exists(pathimg))
@@ -224,7 +221,7 @@ public class Images
     }
 
     //--------------------------------------
-    //La funzione ... estrae le immagini
+    //La funzione EstraiImmaginiProdotti estrae le immagini
     //delle ricette definite in ricette[] e
     //le concatena in un nuovo file PDF
     //che poi apre
@@ -247,7 +244,6 @@ public class Images
         if (ricette != null && ricette.Length > 0)
         {
             int totPag = 0;
-            string nomefileimg;
             string pathimg;
 
             object _syncFlag = new object();
@@ -264,14 +260,12 @@ public class Images
                 {
                     RicProdotti ric = ricette[i];
 
-                    nomefileimg = CreaNomeImmagine(prov, asl, ric.Anno.Substring(2),
+                    pathimg = CreaNomeImmagine(prov, asl, ric.Anno.Substring(2),
                         ric.Mese.PadLeft(2, '0'),
                         ric.Farmacia.PadLeft(6, '0'),
                         ric.Profilo,
                         ric.Pacco.PadLeft(3, '0'),
                         imgserver);
-
-                    pathimg = nomefileimg;
 
                     //---Se l'immagine esiste faccio la separazione
                     if (File.Exists(pathimg))

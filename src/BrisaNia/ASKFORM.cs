@@ -49,7 +49,7 @@ namespace BrisaNia
             }
 
             DistrettiBindingSource.DataSource = m_Distretti = wsf.ListaDistretti(m_user.Prov);
-            AssRankAnniBindingSource.DataSource = wsf.LoadAssRankAnni(m_user.Prov,"1");
+            AssRankAnniBindingSource.DataSource = wsf.LoadAssRankAnni(m_user.Prov, m_flusso);
             m_Farmacie = wsf.LoadFarmacie(m_user.Prov, null);
             m_Medici = wsf.ListaMedici(m_user.Prov, null, "99");
         }
